@@ -26,6 +26,16 @@ namespace Camera_Controller
 		private Label TB_CamName07;
 		private Label TB_CamName06;
 		private DBLayoutPanel VideoLayoutPanel;
+		private MyVLCPlayer.MyAxVLCPlugin VideoIcon1;
+		private MyVLCPlayer.MyAxVLCPlugin VideoIcon2;
+		private MyVLCPlayer.MyAxVLCPlugin VideoIcon3;
+		private MyVLCPlayer.MyAxVLCPlugin VideoIcon4;
+		private MyVLCPlayer.MyAxVLCPlugin VideoIcon5;
+		private MyVLCPlayer.MyAxVLCPlugin VideoIcon6;
+		private MyVLCPlayer.MyAxVLCPlugin VideoIcon7;
+		private MyVLCPlayer.MyAxVLCPlugin VideoIcon8;
+		private MyVLCPlayer.MyAxVLCPlugin VideoIcon9;
+		private MyVLCPlayer.MyAxVLCPlugin VideoIcon10;
 
         /// <summary>
         /// Clean up any resources being used.
