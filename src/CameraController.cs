@@ -481,7 +481,7 @@ namespace Camera_Controller
             // disposed instead, and the program ends.
             e.Cancel = false;
             Disconnect();
-            foreach (Form Window in new Form[] { VideoWindow, MapView, ANPRWindow, FPC20Window, Rapier25Window, Rapier50Window })
+            foreach (Form Window in new Form[] { VideoWindow, MapView, ANPRWindow, FPC20Window, Rapier25Window, Rapier50Window, EnterActivationKeyBox })
             {
                 Window.Dispose();
             }

@@ -23,6 +23,7 @@ namespace Camera_Controller.Tests
         protected static readonly string AppDataPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "VE Camera Controller");
         protected static readonly string LicencePath = Path.Combine(AppDataPath, "CameraController.lic");
         List<CameraController> Started = new List<CameraController>();
+        static List<System.Windows.Forms.Timer> Watches = new List<System.Windows.Forms.Timer>();
 
         public ProgramTest()
         {
@@ -31,6 +32,8 @@ namespace Camera_Controller.Tests
 
         public virtual void Dispose()
         {
+            foreach (System.Windows.Forms.Timer Watch in Watches) { Watch.Dispose(); }
+            Watches.Clear();
             foreach (CameraController Main in Started)
             {
                 if (!Main.IsDisposed) { Main.Close(); }
@@ -137,6 +140,7 @@ namespace Camera_Controller.Tests
         static void WhenShown(Func<Form, bool> Match, Action<Form> Answer)
         {
             System.Windows.Forms.Timer Watch = new System.Windows.Forms.Timer();
+            Watches.Add(Watch);
             Watch.Interval = 50;
             Watch.Tick += (s, e) =>
             {
