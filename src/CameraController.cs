@@ -628,18 +628,14 @@ namespace Camera_Controller
                 int Byte;
                 while ((Byte = LinkStream.ReadByte()) != 0xFF)
                 {
-                    if (Byte < 0)
-                    {
-                        Disconnect();
-                        SetStatus("Link closed by the camera");
-                        return null;
-                    }
+                    if (Byte < 0) { throw new IOException("closed by the camera"); }
                     Reply.Add((byte)Byte);
                 }
             }
             catch (Exception Error)
             {
-                SetStatus("No reply from the camera: " + Error.GetBaseException().Message);
+                Disconnect();
+                SetStatus("Link lost: " + Error.GetBaseException().Message);
                 return null;
             }
 

@@ -192,7 +192,7 @@ namespace Camera_Controller
                         HFOVTemp = (AngleSep - TargetViewAngle) * 2;
                         if (HFOVTemp >180)
                         {
-                            HFOVTemp = ((360 - AngleSep) - TargetViewAngle) * 2;
+                            HFOVTemp = (360 - AngleSep + TargetViewAngle) * 2;
                         }
                     }
                     else if (AngleSep < TargetViewAngle)
@@ -200,7 +200,7 @@ namespace Camera_Controller
                         HFOVTemp = (TargetViewAngle - AngleSep) * 2;
                         if (HFOVTemp > 180)
                         {
-                            HFOVTemp = ((360 - AngleSep) - TargetViewAngle) * 2;
+                            HFOVTemp = (360 - TargetViewAngle + AngleSep) * 2;
                         }
                     }
                     else if (AngleSep == TargetViewAngle)
@@ -350,7 +350,7 @@ namespace Camera_Controller
                             HFOVTemp = (AngleSep - TargetViewAngle) * 2;
                             if (HFOVTemp > 180)
                             {
-                                HFOVTemp = ((360 - AngleSep) - TargetViewAngle) * 2;
+                                HFOVTemp = (360 - AngleSep + TargetViewAngle) * 2;
                             }
                         }
                             
@@ -359,7 +359,7 @@ namespace Camera_Controller
                             HFOVTemp = (TargetViewAngle - AngleSep) * 2;
                             if (HFOVTemp > 180)
                             {
-                                HFOVTemp = ((360 - AngleSep) - TargetViewAngle) * 2;
+                                HFOVTemp = (360 - TargetViewAngle + AngleSep) * 2;
                             }
                             
                         }
