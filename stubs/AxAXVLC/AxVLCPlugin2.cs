@@ -20,6 +20,16 @@ namespace AxAXVLC
             ForeColor = Color.White;
         }
 
+        /// <summary>
+        /// Like the real control, a tile does not keep the mouse after a button goes down:
+        /// MyAxVLCPlugin takes the button-up messages, so a capture would never be released.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            Capture = false;
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
