@@ -120,6 +120,11 @@ namespace Camera_Controller
             Rapier25Window = new Rapier25(this);
             Rapier50Window = new Rapier50(this);
             EnterActivationKeyBox = new Enter_Activation_Key(this);
+            // The ANPR window sets its own height by the units in range; the stack follows it.
+            foreach (Form Window in new Form[] { ANPRWindow, FPC20Window, Rapier25Window, Rapier50Window })
+            {
+                Window.SizeChanged += new EventHandler(CameraController_LocationChanged);
+            }
 
             ApplySettings(ReadApplicationSettings());
         }

@@ -34,7 +34,8 @@ namespace Camera_Controller.Tests
             ClickMenu(Main, "Windows", "FPC20");
             Main.CB_ANPRAttach.Checked = true;
             Main.CB_FPC20Attach.Checked = true;
-            Pump(50);
+            // The ANPR window's own timer sets its height for the units in range meanwhile.
+            Pump(300);
 
             Assert.Same(Main, Main.ANPRWindow.Owner);
             Assert.Equal(new Point(Main.Left - Main.ANPRWindow.Width, Main.Top), Main.ANPRWindow.Location);
