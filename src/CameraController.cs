@@ -429,15 +429,18 @@ namespace Camera_Controller
         void AttachWindow(Form Window, bool Attach)
         {
             Window.Owner = Attach ? this : null;
-            if (Window != VideoWindow && Attach && Window.Visible)
+            if (Window == VideoWindow)
+            {
+                PlaceDockedWindows();
+            }
+            else if (Attach && Window.Visible)
             {
                 AddWindowToLeftStack(Window);
             }
-            else if (Window != VideoWindow)
+            else
             {
                 RemoveWindowFromLeftStack(Window);
             }
-            PlaceDockedWindows();
         }
 
         public void AddWindowToLeftStack(Form Window)
