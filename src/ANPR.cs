@@ -487,16 +487,17 @@ namespace Camera_Controller
 
         private void ANPR_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing is cancelled and the window is hidden instead, so this instance and its
-            // timer survive and can be shown again. Hiding raises VisibleChanged, which removes
-            // the window from the left stack.
+            // A close by the owner, the application or Windows goes through.
+            if (e.CloseReason != CloseReason.UserClosing) { return; }
+
+            // A user's close is cancelled and the window is hidden instead, so this instance and
+            // its timer survive and can be shown again. Hiding raises VisibleChanged, which
+            // removes the window from the left stack.
             e.Cancel = true;
 
-            // Form.ActiveForm is null when no window of the application has focus. The exception
-            // that causes is swallowed, and the window then stays shown.
             try
             {
-                ActiveForm.Hide();
+                Hide();
             }
 
             catch
@@ -717,7 +718,7 @@ namespace Camera_Controller
             GroupBox box = (GroupBox)sender;
             e.Graphics.Clear(Color.Gray);
             e.Graphics.DrawString(box.Text, box.Font, Brushes.Black, 0, 0);
-            e.Graphics.DrawRectangle(new Pen(Color.Black, 1), 0, 0, box.Width - 1, box.Height - 1);
+            e.Graphics.DrawRectangle(Pens.Black, 0, 0, box.Width - 1, box.Height - 1);
             e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
         }
 
@@ -726,7 +727,7 @@ namespace Camera_Controller
             GroupBox box = (GroupBox)sender;
             e.Graphics.Clear(Color.Gray);
             e.Graphics.DrawString(box.Text, box.Font, Brushes.Black, 0, 0);
-            e.Graphics.DrawRectangle(new Pen(Color.Black, 1), 0, 0, box.Width - 1, box.Height - 1);
+            e.Graphics.DrawRectangle(Pens.Black, 0, 0, box.Width - 1, box.Height - 1);
             e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
         }
 

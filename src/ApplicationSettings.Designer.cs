@@ -182,7 +182,7 @@ namespace Camera_Controller
             this.TB_Port.Location = new System.Drawing.Point(0 + 139, 0 + 121);
             this.TB_Port.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
             this.TB_Port.Maximum = new decimal(new int[] {
-            65555,
+            65535,
             0,
             0,
             0});

@@ -285,7 +285,7 @@ namespace Camera_Controller
             try
             {
                 // A null entry converts to 0, which is below the control's Minimum of 1. Setting
-                // it throws, so the catch sets 9000. Values above 65555 fall back the same way.
+                // it throws, so the catch sets 9000. Values above 65535 fall back the same way.
                 TB_Port.Value = Convert.ToInt32(settings[1]);
             }
             catch
@@ -832,8 +832,8 @@ namespace Camera_Controller
 
                 try
                 {
-                    CurrentVersion = Convert.ToInt16(CurrentVersionFormated);
-                    AvailableVersion = Convert.ToInt16(MainForm.CheckLatestVersion());
+                    CurrentVersion = Convert.ToInt32(CurrentVersionFormated);
+                    AvailableVersion = Convert.ToInt32(MainForm.CheckLatestVersion());
                 }
                 catch
                 {
@@ -852,6 +852,7 @@ namespace Camera_Controller
                         UpdateBox.UpdateCurrentVersion(Application.ProductVersion.ToString());
                         UpdateBox.UpdateLatestVersion(MainForm.LatestVersionAvailable);
                         UpdateBox.UpdateDownloadLink(MainForm.DownloadAddress);
+                        UpdateBox.UpdateApplication -= new EventHandler(MainForm.UpdateBox_UpdateApplication);
                         UpdateBox.UpdateApplication += new EventHandler(MainForm.UpdateBox_UpdateApplication);
                         UpdateBox.MdiParent = this;
                     }

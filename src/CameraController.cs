@@ -368,8 +368,8 @@ namespace Camera_Controller
             int AvailableVersion = 0;
             try
             {
-                CurrentVersion = Convert.ToInt16(Application.ProductVersion.Replace(".", ""));
-                AvailableVersion = Convert.ToInt16(CheckLatestVersion());
+                CurrentVersion = Convert.ToInt32(Application.ProductVersion.Replace(".", ""));
+                AvailableVersion = Convert.ToInt32(CheckLatestVersion());
             }
             catch { }
 
@@ -485,9 +485,8 @@ namespace Camera_Controller
 
         private void CameraController_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The tool windows cancel their own closing, which would cancel this one too. They are
-            // disposed instead, and the program ends.
-            e.Cancel = false;
+            // The tool windows cancel only a user's close of their own, so this one goes through.
+            // They are disposed, and the program ends.
             Disconnect();
             foreach (Form Window in new Form[] { VideoWindow, MapView, ANPRWindow, FPC20Window, Rapier25Window, Rapier50Window, EnterActivationKeyBox })
             {

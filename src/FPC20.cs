@@ -67,9 +67,10 @@ namespace Camera_Controller {
 
 
 		private void FPC20_FormClosing(object sender, FormClosingEventArgs e) {
+			if (e.CloseReason != CloseReason.UserClosing) { return; }	//The owner, the application or Windows closes it
 			// Hiding keeps this instance, with its slider and mode, for the next time it is shown.
 			e.Cancel = true;	//Stop the form from closing
-			try { ActiveForm.Hide(); } catch { }	//Hide it instead
+			try { Hide(); } catch { }	//Hide it instead
 		}
 
 		private void FPC20_VisibleChanged(object sender, EventArgs e) {

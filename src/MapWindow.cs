@@ -99,10 +99,16 @@ namespace Camera_Controller
                 if (!SettingHFOV)
                 {
                     Bitmap MapBitmap;
-                    MapBitmap = new Bitmap(MapFilePath);
+                    // A copy of the file's image, so the file is not held open.
+                    using (Bitmap FileBitmap = new Bitmap(MapFilePath))
+                    {
+                        MapBitmap = new Bitmap(FileBitmap);
+                    }
                     // The overlay is drawn into the bitmap itself, so the file is reloaded each
-                    // time to erase the previous cone.
+                    // time to erase the previous cone. The image it replaces is released.
+                    Image OldImage = MapBox.Image;
                     MapBox.Image = MapBitmap;
+                    if (OldImage != null) { OldImage.Dispose(); }
 
                     System.Drawing.Graphics Graphic = System.Drawing.Graphics.FromImage(MapBox.Image);
                     System.Drawing.Brush CircBrush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(125, System.Drawing.Color.DeepSkyBlue));
@@ -147,6 +153,12 @@ namespace Camera_Controller
                         System.Drawing.Point[] FillCone ={ new System.Drawing.Point((int)CircleCenterX, (int)CircleCenterY), new System.Drawing.Point((int)ViewEndLowerX, (int)ViewEndLowerY), new System.Drawing.Point((int)ViewEndUpperX, (int)ViewEndUpperY) };
                         Graphic.FillPolygon(ConeBrush, FillCone);
                     }  
+
+                    Graphic.Dispose();
+                    CircBrush.Dispose();
+                    ConeBrush.Dispose();
+                    LargePen.Dispose();
+                    SmallPen.Dispose();
                 }
             }
         }
@@ -159,7 +171,7 @@ namespace Camera_Controller
             }
             else
             {
-                if (CameraOnMap)
+                if (CameraOnMap && MapBox.Image != null)
                 {
                     SettingHFOV = true;
                     // Converts the click from control pixels to image pixels. Example: e.X 135 in
@@ -178,7 +190,7 @@ namespace Camera_Controller
 
             if (!PlacingCamera)
             {
-                if (CameraOnMap)
+                if (CameraOnMap && MapBox.Image != null)
                 {
                     TargetLineX = MapBox.Image.Width / 100.0 * (100.0 / MapBox.Width * e.X);
                     TargetLineY = MapBox.Image.Height / 100.0 * (100.0 / MapBox.Height * e.Y);
@@ -397,8 +409,13 @@ namespace Camera_Controller
                 if (MapFilePath != "")
                 {
                     Bitmap MapBitmap;
-                    MapBitmap = new Bitmap(MapFilePath);
+                    using (Bitmap FileBitmap = new Bitmap(MapFilePath))
+                    {
+                        MapBitmap = new Bitmap(FileBitmap);
+                    }
+                    Image OldImage = MapBox.Image;
                     MapBox.Image = MapBitmap;
+                    if (OldImage != null) { OldImage.Dispose(); }
 
                     System.Drawing.Graphics Graphic = System.Drawing.Graphics.FromImage(MapBox.Image);
                     System.Drawing.Brush CircBrush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(125, System.Drawing.Color.Red));
@@ -437,7 +454,12 @@ namespace Camera_Controller
                         System.Drawing.Point[] FillCone ={ new System.Drawing.Point((int)CircleCenterX, (int)CircleCenterY), new System.Drawing.Point((int)ViewEndLowerX, (int)ViewEndLowerY), new System.Drawing.Point((int)ViewEndUpperX, (int)ViewEndUpperY) };
                         Graphic.FillPolygon(ConeBrush, FillCone);
                     }
-                    
+
+                    Graphic.Dispose();
+                    CircBrush.Dispose();
+                    ConeBrush.Dispose();
+                    LargePen.Dispose();
+                    SmallPen.Dispose();
                 }
             }
         }
@@ -488,8 +510,10 @@ namespace Camera_Controller
 
         private void MapWindow_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing only hides the window, so this instance and its map state survive and can be
-            // shown again.
+            // A close by the application or Windows goes through.
+            if (e.CloseReason != CloseReason.UserClosing) { return; }
+            // A user's close only hides the window, so this instance and its map state survive
+            // and can be shown again.
             e.Cancel = true;
             this.Hide();
         }

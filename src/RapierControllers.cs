@@ -47,12 +47,14 @@ namespace Camera_Controller
 
     private void Rapier25_FormClosing(object sender, FormClosingEventArgs e)
     {
-        // Cancelling the close keeps this instance alive, so it can be shown again without being
-        // rebuilt.
+        // A close by the owner, the application or Windows goes through.
+        if (e.CloseReason != CloseReason.UserClosing) { return; }
+
+        // Cancelling the user's close keeps this instance alive, so it can be shown again without
+        // being rebuilt.
         e.Cancel = true;
 
-        // Hide the form in this routine directly ets stuck in loop
-        try { Form.ActiveForm.Hide(); }
+        try { Hide(); }
         catch { }
 
     }
@@ -392,10 +394,11 @@ namespace Camera_Controller
 
     private void Rapier50_FormClosing(object sender, FormClosingEventArgs e)
     {
+        if (e.CloseReason != CloseReason.UserClosing) { return; }
+
         e.Cancel = true;
 
-        // Hide the form in this routine directly ets stuck in loop
-        try { Form.ActiveForm.Hide(); }
+        try { Hide(); }
         catch { }
 
     }
@@ -637,7 +640,7 @@ namespace Camera_Controller
         this.LBL_IRPower.Padding = new System.Windows.Forms.Padding(0, 2, 0, 2);
         this.LBL_IRPower.Size = new System.Drawing.Size(72, 25);
         this.LBL_IRPower.TabIndex = 29;
-        this.LBL_IRPower.Text = "Medium";
+        this.LBL_IRPower.Text = "High";
         this.LBL_IRPower.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
         // 
         // BTN_IRSET

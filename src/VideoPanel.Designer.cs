@@ -851,11 +851,11 @@ namespace Camera_Controller
 
 		private void VideoPanel_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) { return; }
 			e.Cancel = true;
 			try
 			{
-				Form form = Form.ActiveForm;
-				form.Hide();
+				Hide();
 
 			}
 			catch

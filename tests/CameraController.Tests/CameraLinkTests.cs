@@ -118,6 +118,8 @@ namespace Camera_Controller.Tests
             CameraController Main = Connected();
             ClickMenu(Main, "Windows", "Rapier 50");
             Product(Main, Camera_NET.CameraControl.CC_CAM_TYPE.CC_CAM_TYPE_RAPIER_50, Main.Rapier50Window);
+            // The window opens at the highest IR power, and its label says so.
+            Assert.Equal("High", Find<Label>(Main.Rapier50Window, "LBL_IRPower").Text);
             Find<TrackBar>(Main.Rapier50Window, "TB_IRPower").Value = 1;
             Click(Main.Rapier50Window, "BTN_IRSET");
             Assert.Equal("81 01 7E 12 00 00 00 01 FF", Link.NextCommand());
@@ -203,6 +205,36 @@ namespace Camera_Controller.Tests
             // The other way round: aim at 315 and release at 45.
             Drag(Map, 235, 25, 235, 225);
             Assert.Equal("81 01 7E 01 00 01 0C 02 00 07 00 08 FF", Link.NextCommand());
+        }
+
+        [Fact]
+        public void MapRedrawsReleaseTheImagesTheyReplace()
+        {
+            MapWindow Map = MapWithCamera(Start());
+            PictureBox MapBox = Find<PictureBox>(Map, "MapBox");
+            Image Drawn = MapBox.Image;
+            PumpUntil(() => MapBox.Image != Drawn);
+            Assert.Throws<System.ArgumentException>(() => Drawn.Width);
+
+            Drawn = MapBox.Image;
+            Mouse(MapBox, "OnMouseDown", 235, 225);
+            Mouse(MapBox, "OnMouseMove", 135, 225);
+            Assert.Throws<System.ArgumentException>(() => Drawn.Width);
+            Mouse(MapBox, "OnMouseUp", 135, 225);
+        }
+
+        [Fact]
+        public void ClicksOnACameraPlacedBeforeAnyMapAreIgnored()
+        {
+            CameraController Main = Start();
+            ClickMenu(Main, "Windows", "Map");
+            PictureBox MapBox = Find<PictureBox>(Main.MapView, "MapBox");
+            Click(Main.MapView, "BTN_PlaceCam");
+            Mouse(MapBox, "OnMouseUp", 135, 125);
+            Mouse(MapBox, "OnMouseDown", 235, 225);
+            Mouse(MapBox, "OnMouseMove", 135, 225);
+            Mouse(MapBox, "OnMouseUp", 135, 225);
+            Assert.Equal("Clear", Find<Button>(Main.MapView, "BTN_PlaceCam").Text);
         }
 
         [Fact]

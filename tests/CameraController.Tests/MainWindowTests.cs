@@ -105,6 +105,25 @@ namespace Camera_Controller.Tests
         }
 
         [Fact]
+        public void ClosedToolWindowHidesItselfWhileAnotherIsActive()
+        {
+            CameraController Main = Start();
+            string[] Items = { "Video Panel", "ANPR Overview", "FPC20", "Rapier 25", "Rapier 50" };
+            Form[] Windows = { Main.VideoWindow, Main.ANPRWindow, Main.FPC20Window, Main.Rapier25Window, Main.Rapier50Window };
+            for (int i = 0; i < Items.Length; i++)
+            {
+                ClickMenu(Main, "Windows", Items[i]);
+                Main.Activate();
+                Pump(50);
+                Windows[i].Close();
+                Pump(50);
+                Assert.False(Windows[i].Visible, Items[i]);
+                Assert.False(Windows[i].IsDisposed, Items[i]);
+                Assert.True(Main.Visible, Items[i]);
+            }
+        }
+
+        [Fact]
         public void ClosingTheMainWindowEndsTheProgram()
         {
             CameraController Main = Start();
