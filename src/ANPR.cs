@@ -37,7 +37,6 @@ namespace Camera_Controller
 
         private void ANPR_Load(object sender, EventArgs e)
         {
-            ContextMenu NewMenu = new ContextMenu();
         }
 
         private void UpdateDisplayTimer_Tick(object sender, EventArgs e)

@@ -116,19 +116,13 @@ namespace Camera_Controller {
 		/// Every control is enabled only while ControlledCameraType is 10, and disabled otherwise.
 		/// </summary>
 		private void DisplayUpdateTimer_Tick(object sender, EventArgs e) {
-			int Index = 0;
-
 			if (MainForm.ControlledCameraType == 10) {
 				foreach (Control x in this.Controls) {
 					x.Enabled = true;
-
-					Index++;
 				}
 			} else {
 				foreach (Control x in this.Controls) {
 					x.Enabled = false;
-
-					Index++;
 				}
 			}
 		}

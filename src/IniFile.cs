@@ -27,7 +27,7 @@ namespace Camera_Controller {
 			StringBuilder temp = new StringBuilder(255);	//Temporary variable to work with
 			// Values longer than 254 characters come back truncated. A missing key, section or
 			// file returns the empty default.
-			int i = GetPrivateProfileString(Section, Key, "", temp, 255, this.path);	//Get a private profile string and save it to temp
+			GetPrivateProfileString(Section, Key, "", temp, 255, this.path);	//Get a private profile string and save it to temp
 			return temp.ToString(); //Return our value
 		}
 	}

@@ -154,8 +154,6 @@ namespace Camera_Controller
 
     private void DisplayUpdateTimer_Tick(object sender, EventArgs e)
     {
-        int LoopBreaker = 0;
-
         // The timer is enabled in InitializeComponent with the default 100 ms interval, so it runs
         // even while the window is hidden. Every control is enabled only while this model is the
         // selected camera.
@@ -163,13 +161,11 @@ namespace Camera_Controller
                 foreach (Control CurrentControl in this.Controls)
                 {
                     CurrentControl.Enabled = true;
-                    LoopBreaker++;
                 }
         else
             foreach (Control CurrentControl in this.Controls)
             {
                 CurrentControl.Enabled = false;
-                LoopBreaker++;
             }
     }
     protected override void Dispose(bool disposing)
@@ -510,21 +506,17 @@ namespace Camera_Controller
 
     private void DisplayUpdateTimer_Tick(object sender, EventArgs e)
     {
-        int LoopBreaker = 0;
-
         // Every control is enabled only while the Rapier 50 is the selected camera, and the check
         // is repeated on each timer tick.
         if (this.MainForm.ControlledCameraType == Camera_NET.CameraControl.CC_CAM_TYPE.CC_CAM_TYPE_RAPIER_50)
                 foreach (Control CurrentControl in this.Controls)
                 {
                     CurrentControl.Enabled = true;
-                    LoopBreaker++;
                 }
         else
             foreach (Control CurrentControl in this.Controls)
             {
                 CurrentControl.Enabled = false;
-                LoopBreaker++;
             }
     }
     protected override void Dispose(bool disposing)

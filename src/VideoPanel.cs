@@ -327,16 +327,16 @@ namespace Camera_Controller
 			VideoIcon10.MyRightMouseUp += new System.EventHandler(VideoIcon10_MyRightMouseUp);
 
 			
-			Video1 = (Control)VideoIcon1;
-			Video2 = (Control)VideoIcon2;
-			Video3 = (Control)VideoIcon3;
-			Video4 = (Control)VideoIcon4;
-			Video5 = (Control)VideoIcon5;
-			Video6 = (Control)VideoIcon6;
-			Video7 = (Control)VideoIcon7;
-			Video8 = (Control)VideoIcon8;
-			Video9 = (Control)VideoIcon9;
-			Video10 = (Control)VideoIcon10;
+			Video1 = VideoIcon1;
+			Video2 = VideoIcon2;
+			Video3 = VideoIcon3;
+			Video4 = VideoIcon4;
+			Video5 = VideoIcon5;
+			Video6 = VideoIcon6;
+			Video7 = VideoIcon7;
+			Video8 = VideoIcon8;
+			Video9 = VideoIcon9;
+			Video10 = VideoIcon10;
 			
 			Video1.Margin = new System.Windows.Forms.Padding(1);
 			Video2.Margin = new System.Windows.Forms.Padding(1);
@@ -356,9 +356,6 @@ namespace Camera_Controller
 
 		private void Video1_MouseDown(object sender, MouseEventArgs e)
 		{
-			int X = e.X;
-			int Y = e.Y;
-
 		}
 		
 
@@ -695,8 +692,8 @@ namespace Camera_Controller
 
 			Decimal MainVideoHeight = VideoLayoutPanel.GetControlFromPosition(MainVideoPosition.Column, MainVideoPosition.Row ).Height;
 			Decimal MainVideoWidth = VideoLayoutPanel.GetControlFromPosition(MainVideoPosition.Column, MainVideoPosition.Row ).Width;
-			int MainVideoXOffset = (int)(VideoLayoutPanel.GetControlFromPosition(MainVideoPosition.Column, MainVideoPosition.Row ).Location.X);
-			int MainVideoYOffset = (int)(VideoLayoutPanel.GetControlFromPosition(MainVideoPosition.Column, MainVideoPosition.Row ).Location.Y);
+			int MainVideoXOffset = VideoLayoutPanel.GetControlFromPosition(MainVideoPosition.Column, MainVideoPosition.Row ).Location.X;
+			int MainVideoYOffset = VideoLayoutPanel.GetControlFromPosition(MainVideoPosition.Column, MainVideoPosition.Row ).Location.Y;
 
 
 			VideoMouseDown = true;
@@ -751,8 +748,8 @@ namespace Camera_Controller
 				Decimal PanDeg = 100 / (MainVideoWidth - (VideoLeftBorder + VideoRightBorder));
 				Decimal TiltDeg = 100 / MainVideoHeight;
 
-				PanDeg = PanDeg * (Decimal)VideoWindowXPos;
-				TiltDeg = TiltDeg * (Decimal)VideoWindowYPos;
+				PanDeg = PanDeg * VideoWindowXPos;
+				TiltDeg = TiltDeg * VideoWindowYPos;
 
 				int XPos = (int)PanDeg;
 				int YPos = (int)TiltDeg;
@@ -780,8 +777,8 @@ namespace Camera_Controller
 
 			Decimal MainVideoHeight = VideoLayoutPanel.GetControlFromPosition(MainVideoPosition.Column, MainVideoPosition.Row ).Height;
 			Decimal MainVideoWidth = VideoLayoutPanel.GetControlFromPosition(MainVideoPosition.Column, MainVideoPosition.Row ).Width;
-			int MainVideoXOffset = (int)(VideoLayoutPanel.GetControlFromPosition(MainVideoPosition.Column, MainVideoPosition.Row ).Location.X);
-			int MainVideoYOffset = (int)(VideoLayoutPanel.GetControlFromPosition(MainVideoPosition.Column, MainVideoPosition.Row ).Location.Y);
+			int MainVideoXOffset = VideoLayoutPanel.GetControlFromPosition(MainVideoPosition.Column, MainVideoPosition.Row ).Location.X;
+			int MainVideoYOffset = VideoLayoutPanel.GetControlFromPosition(MainVideoPosition.Column, MainVideoPosition.Row ).Location.Y;
 
 			VideoMouseDown = false;
 
@@ -792,8 +789,8 @@ namespace Camera_Controller
 			Decimal PanDeg = 100 / (MainVideoWidth - (VideoLeftBorder + VideoRightBorder));
 			Decimal TiltDeg = 100 / MainVideoHeight;
 
-			PanDeg = PanDeg * (Decimal)VideoWindowXPos;
-			TiltDeg = TiltDeg * (Decimal)VideoWindowYPos;
+			PanDeg = PanDeg * VideoWindowXPos;
+			TiltDeg = TiltDeg * VideoWindowYPos;
 
 			int XPos = (int)PanDeg;
 			int YPos = (int)TiltDeg;
@@ -1535,9 +1532,9 @@ namespace Camera_Controller
 
 			}
 			
-			NonAspectHeight = (Decimal)VideoLayoutPanel.Height - NonAspectHeight;
+			NonAspectHeight = VideoLayoutPanel.Height - NonAspectHeight;
 
-			this.Width = (int)Convert.ToInt16((NonAspectHeight / 3 * 4) + 40);
+			this.Width = Convert.ToInt16((NonAspectHeight / 3 * 4) + 40);
 
 			if (Video1 != null) { Video1.Refresh(); }
 			if (Video2 != null) { Video2.Refresh(); }
