@@ -891,8 +891,8 @@ namespace Camera_Controller
 
 		private void ConnectAllCams()
 		{
-			string StreamIP = "";
-			if (MainForm.Setting_Video_ForceRTPMulticast == "True") { StreamIP = ":rtsp-mcast"; }
+			string StreamMulticast = "";
+			if (MainForm.Setting_Video_ForceRTPMulticast == "True") { StreamMulticast = ":rtsp-mcast"; }
 			string StreamOverTCP = "";
 			if (MainForm.Setting_Video_UseRTPoverRTSP == "True") { StreamOverTCP = ":rtsp-tcp"; }
 
@@ -914,7 +914,7 @@ namespace Camera_Controller
 					{
 						ParamList.Add(":network-caching=" + MainForm.Setting_Video_NetworkCaching);
 						ParamList.Add(":ffmpeg-threads=1");
-						if (StreamIP != "") { ParamList.Add(StreamIP); }
+						if (StreamMulticast != "") { ParamList.Add(StreamMulticast); }
 						if (StreamOverTCP != "") { ParamList.Add(StreamOverTCP); }
 					}
 					string[] Params = ParamList.ToArray();
@@ -942,7 +942,7 @@ namespace Camera_Controller
 					{
 						ParamList.Add(":network-caching=" + MainForm.Setting_Video_NetworkCaching);
 						ParamList.Add(":ffmpeg-threads=1");
-						if (StreamIP != "") { ParamList.Add(StreamIP); }
+						if (StreamMulticast != "") { ParamList.Add(StreamMulticast); }
 						if (StreamOverTCP != "") { ParamList.Add(StreamOverTCP); }
 					}
 					string[] Params = ParamList.ToArray();
@@ -970,7 +970,7 @@ namespace Camera_Controller
 					{
 						ParamList.Add(":network-caching=" + MainForm.Setting_Video_NetworkCaching);
 						ParamList.Add(":ffmpeg-threads=1");
-						if (StreamIP != "") { ParamList.Add(StreamIP); }
+						if (StreamMulticast != "") { ParamList.Add(StreamMulticast); }
 						if (StreamOverTCP != "") { ParamList.Add(StreamOverTCP); }
 					}
 					string[] Params = ParamList.ToArray();
@@ -998,7 +998,7 @@ namespace Camera_Controller
 					{
 						ParamList.Add(":network-caching=" + MainForm.Setting_Video_NetworkCaching);
 						ParamList.Add(":ffmpeg-threads=1");
-						if (StreamIP != "") { ParamList.Add(StreamIP); }
+						if (StreamMulticast != "") { ParamList.Add(StreamMulticast); }
 						if (StreamOverTCP != "") { ParamList.Add(StreamOverTCP); }
 					}
 					string[] Params = ParamList.ToArray();
@@ -1026,7 +1026,7 @@ namespace Camera_Controller
 					{
 						ParamList.Add(":network-caching=" + MainForm.Setting_Video_NetworkCaching);
 						ParamList.Add(":ffmpeg-threads=1");
-						if (StreamIP != "") { ParamList.Add(StreamIP); }
+						if (StreamMulticast != "") { ParamList.Add(StreamMulticast); }
 						if (StreamOverTCP != "") { ParamList.Add(StreamOverTCP); }
 					}
 					string[] Params = ParamList.ToArray();
@@ -1054,7 +1054,7 @@ namespace Camera_Controller
 					{
 						ParamList.Add(":network-caching=" + MainForm.Setting_Video_NetworkCaching);
 						ParamList.Add(":ffmpeg-threads=1");
-						if (StreamIP != "") { ParamList.Add(StreamIP); }
+						if (StreamMulticast != "") { ParamList.Add(StreamMulticast); }
 						if (StreamOverTCP != "") { ParamList.Add(StreamOverTCP); }
 					}
 					string[] Params = ParamList.ToArray();
@@ -1082,7 +1082,7 @@ namespace Camera_Controller
 					{
 						ParamList.Add(":network-caching=" + MainForm.Setting_Video_NetworkCaching);
 						ParamList.Add(":ffmpeg-threads=1");
-						if (StreamIP != "") { ParamList.Add(StreamIP); }
+						if (StreamMulticast != "") { ParamList.Add(StreamMulticast); }
 						if (StreamOverTCP != "") { ParamList.Add(StreamOverTCP); }
 					}
 					string[] Params = ParamList.ToArray();
@@ -1110,7 +1110,7 @@ namespace Camera_Controller
 					{
 						ParamList.Add(":network-caching=" + MainForm.Setting_Video_NetworkCaching);
 						ParamList.Add(":ffmpeg-threads=1");
-						if (StreamIP != "") { ParamList.Add(StreamIP); }
+						if (StreamMulticast != "") { ParamList.Add(StreamMulticast); }
 						if (StreamOverTCP != "") { ParamList.Add(StreamOverTCP); }
 					}
 					string[] Params = ParamList.ToArray();
@@ -1139,7 +1139,7 @@ namespace Camera_Controller
 					{
 						ParamList.Add(":network-caching=" + MainForm.Setting_Video_NetworkCaching);
 						ParamList.Add(":ffmpeg-threads=1");
-						if (StreamIP != "") { ParamList.Add(StreamIP); }
+						if (StreamMulticast != "") { ParamList.Add(StreamMulticast); }
 						if (StreamOverTCP != "") { ParamList.Add(StreamOverTCP); }
 					}
 					string[] Params = ParamList.ToArray();
@@ -1167,7 +1167,7 @@ namespace Camera_Controller
 					{
 						ParamList.Add(":network-caching=" + MainForm.Setting_Video_NetworkCaching);
 						ParamList.Add(":ffmpeg-threads=1");
-						if (StreamIP != "") { ParamList.Add(StreamIP); }
+						if (StreamMulticast != "") { ParamList.Add(StreamMulticast); }
 						if (StreamOverTCP != "") { ParamList.Add(StreamOverTCP); }
 					}
 					string[] Params = ParamList.ToArray();
